@@ -1,0 +1,14 @@
+namespace CasperWizardNET
+{
+	/// <summary>
+	/// Description of CWCreditCardTypesEnum.
+	/// </summary>
+	public enum CWCreditCardTypesEnum
+	{
+		CWCreditCardVisa = 0,
+		CWCreditCardMasterCard = 1,
+		CWCreditCardAmericanExpress = 2,
+		
+		CWCreditCardMax
+	}
+}

@@ -1,0 +1,6 @@
+namespace CasperWizardNET
+{
+	public class CasperConstants
+	{
+	}
+}
