@@ -125,6 +125,15 @@ public partial class ElsaLin
                 return pszLicenseSerial.ToString();
         }
 
+        public CKKillErrorEnum KillLicense(StringBuilder pszLicenseSerial)
+        {
+                CKKillErrorEnum nReturn = (CKKillErrorEnum)CKInternalErrorEnum.CKInternalUndef;
+                m_nLastFunctionCode = CKExplainEnum.CKKillLicenseError;
+                nReturn = (CKKillErrorEnum)Module.KillLicense(pszLicenseSerial);
+                m_nLastErrorCode = (int)nReturn;
+                return nReturn;
+        }
+
         public CKTryErrorEnum ReadyToTry(int nOptLevel, int nDays)
         {
                 CKTryErrorEnum nReturn = (CKTryErrorEnum)CKInternalErrorEnum.CKInternalUndef;
@@ -174,9 +183,27 @@ public partial class ElsaLin
                return nReturn;
         }
 
+        public CKFloatSnapErrorEnum FloatingLicenseSnapshot()
+        {
+                CKFloatSnapErrorEnum nReturn = (CKFloatSnapErrorEnum)CKInternalErrorEnum.CKInternalUndef;
+                m_nLastFunctionCode = CKExplainEnum.CKFloatSnapError;
+                nReturn = (CKFloatSnapErrorEnum)Module.FloatingLicenseSnapshot(out m_nFloatingEntries);
+                m_nLastErrorCode = (int)nReturn;
+                return nReturn;
+        }
+
         public int FloatingLicenseGetNumEntries()
         {
                 int nReturn = m_nFloatingEntries;
+                return nReturn;
+        }
+
+        public CKHardErrorEnum GetDriveInfo()
+        {
+                CKHardErrorEnum nReturn = (CKHardErrorEnum)CKInternalErrorEnum.CKInternalUndef;
+                m_nLastFunctionCode = CKExplainEnum.CKHardDriveError;
+                nReturn = (CKHardErrorEnum)Module.GetDriveInfo(out m_pstrDriveModel, out m_pstrDriveSerial, out m_pstrDriveFirmware);
+                m_nLastErrorCode = (int)nReturn;
                 return nReturn;
         }
 
