@@ -119,8 +119,7 @@ public partial class ElsaLin
 
         public string KillLicense()
         {
-        StringBuilder pszLicenseSerial = (StringBuilder) null;
-        pszLicenseSerial = new StringBuilder((int)99);
+                StringBuilder pszLicenseSerial = new StringBuilder(99);
                 KillLicense(pszLicenseSerial);
                 return pszLicenseSerial.ToString();
         }
