@@ -21,7 +21,7 @@ namespace CasperWizardNET
 		private string _strCreditCardName;
 		private string _strCreditCardNumber;
 		private string _strEmailAddress;
-		private string[] _strCustomInput = new System.String[10];
+		private string[] _strCustomInput = new System.String[(int)CWGeneralEnum.CWMaxInputItems];
 		private int _nProductIndex;
 		private int _nCreditCardYear;
 		private CWMonthsEnum _nCreditCardMonth;
@@ -512,7 +512,7 @@ namespace CasperWizardNET
     /// </summary>
 	public class CasperStrings
 	{
-		private string[] _strSetting = new System.String[93];
+		private string[] _strSetting = new System.String[(int)CWStringIDsEnum.CWSMax];
         /// <summary>
         /// Returns a custom string.
         /// </summary>
